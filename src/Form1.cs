@@ -6,6 +6,27 @@ namespace Tetra
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Places the 225 buttons on the board: 15 rows of 15. Neighbours in a row are 40 px apart,
+        /// and each following row is 36 px lower and shifted 20 px further to the right, so the
+        /// hexagons that Form1_Load cuts meet edge to edge. button1 starts the first row at the
+        /// top left, button16 the second, and button225 ends the last.
+        /// </summary>
+        private void KoordinatenBerechnen()
+        {
+            for (int i = 0; i < 225; i++)
+            {
+                int reihe = i / 15;
+                int spalte = i % 15;
+                this.Controls["button" + (i + 1)].Location =
+                    new System.Drawing.Point(12 + spalte * 40 + reihe * 20, 12 + reihe * 36);
+            }
+        }
 
         /// <summary>
         /// Load handler for the board window. It runs once, before the form is first shown, so each
@@ -50,10 +71,11 @@ namespace Tetra
              };
 
             // AddLines joins the six points with five segments, so the edge from (0,12) back to
-            // (20,0) is never added and the figure stays open. Converting the path to a Region
-            // fills it, and filling treats an open figure as closed, so that sixth edge is still
-            // part of the outline.
+            // (20,0) is not added by it. CloseFigure adds that sixth edge and closes the figure:
+            // GDI+ on Windows fills an open figure as if closed, but libgdiplus, which Mono uses,
+            // makes the Region of an open figure empty, and the button would not be drawn.
             pEck.AddLines(points);
+            pEck.CloseFigure();
             // The 60×60 size is larger than the 40×48 hexagon, which sits in the top-left corner
             // of the bounds. That leaves a 20 px strip on the right and a 12 px strip at the
             // bottom outside the outline. The Region is in the button's own coordinates and is not
@@ -88,6 +110,7 @@ namespace Tetra
              };
 
             pEck1.AddLines(points1);
+            pEck1.CloseFigure();
             button2.Size = new System.Drawing.Size(60, 60);
             button2.Region = new Region(pEck1);
 
@@ -108,6 +131,7 @@ namespace Tetra
              };
 
             pEck2.AddLines(points2);
+            pEck2.CloseFigure();
             button3.Size = new System.Drawing.Size(60, 60);
             button3.Region = new Region(pEck2);
             pEck2.Dispose();
@@ -127,6 +151,7 @@ namespace Tetra
              };
 
             pEck3.AddLines(points3);
+            pEck3.CloseFigure();
             button4.Size = new System.Drawing.Size(60, 60);
             button4.Region = new Region(pEck3);
 
@@ -147,6 +172,7 @@ namespace Tetra
              };
 
             pEck4.AddLines(points4);
+            pEck4.CloseFigure();
             button5.Size = new System.Drawing.Size(60, 60);
             button5.Region = new Region(pEck4);
 
@@ -167,6 +193,7 @@ namespace Tetra
              };
 
             pEck5.AddLines(points5);
+            pEck5.CloseFigure();
             button6.Size = new System.Drawing.Size(60, 60);
             button6.Region = new Region(pEck5);
             pEck5.Dispose();
@@ -186,6 +213,7 @@ namespace Tetra
              };
 
             pEck6.AddLines(points6);
+            pEck6.CloseFigure();
             button7.Size = new System.Drawing.Size(60, 60);
             button7.Region = new Region(pEck6);
             pEck6.Dispose();
@@ -205,6 +233,7 @@ namespace Tetra
              };
 
             pEck7.AddLines(points7);
+            pEck7.CloseFigure();
             button8.Size = new System.Drawing.Size(60, 60);
             button8.Region = new Region(pEck7);
             pEck7.Dispose();
@@ -224,6 +253,7 @@ namespace Tetra
              };
 
             pEck8.AddLines(points8);
+            pEck8.CloseFigure();
             button9.Size = new System.Drawing.Size(60, 60);
             button9.Region = new Region(pEck8);
             pEck8.Dispose();
@@ -243,6 +273,7 @@ namespace Tetra
              };
 
             pEck9.AddLines(points9);
+            pEck9.CloseFigure();
             button10.Size = new System.Drawing.Size(60, 60);
             button10.Region = new Region(pEck9);
             pEck9.Dispose();
@@ -262,6 +293,7 @@ namespace Tetra
              };
 
             pEck10.AddLines(points10);
+            pEck10.CloseFigure();
             button11.Size = new System.Drawing.Size(60, 60);
             button11.Region = new Region(pEck10);
             pEck10.Dispose();
@@ -281,6 +313,7 @@ namespace Tetra
              };
 
             pEck11.AddLines(points11);
+            pEck11.CloseFigure();
             button12.Size = new System.Drawing.Size(60, 60);
             button12.Region = new Region(pEck11);
             pEck11.Dispose();
@@ -300,6 +333,7 @@ namespace Tetra
              };
 
             pEck12.AddLines(points12);
+            pEck12.CloseFigure();
             button13.Size = new System.Drawing.Size(60, 60);
             button13.Region = new Region(pEck12);
             pEck12.Dispose();
@@ -319,6 +353,7 @@ namespace Tetra
              };
 
             pEck13.AddLines(points13);
+            pEck13.CloseFigure();
             button14.Size = new System.Drawing.Size(60, 60);
             button14.Region = new Region(pEck13);
             pEck13.Dispose();
@@ -338,6 +373,7 @@ namespace Tetra
              };
 
             pEck14.AddLines(points14);
+            pEck14.CloseFigure();
             button15.Size = new System.Drawing.Size(60, 60);
             button15.Region = new Region(pEck14);
             pEck14.Dispose();
@@ -357,6 +393,7 @@ namespace Tetra
              };
 
             pEck15.AddLines(points15);
+            pEck15.CloseFigure();
             button16.Size = new System.Drawing.Size(60, 60);
             button16.Region = new Region(pEck15);
             pEck15.Dispose();
@@ -376,6 +413,7 @@ namespace Tetra
              };
 
             pEck16.AddLines(points16);
+            pEck16.CloseFigure();
             button17.Size = new System.Drawing.Size(60, 60);
             button17.Region = new Region(pEck16);
             pEck16.Dispose();
@@ -395,6 +433,7 @@ namespace Tetra
              };
 
             pEck17.AddLines(points17);
+            pEck17.CloseFigure();
             button18.Size = new System.Drawing.Size(60, 60);
             button18.Region = new Region(pEck17);
             pEck17.Dispose();
@@ -414,6 +453,7 @@ namespace Tetra
              };
 
             pEck18.AddLines(points18);
+            pEck18.CloseFigure();
             button19.Size = new System.Drawing.Size(60, 60);
             button19.Region = new Region(pEck18);
             pEck18.Dispose();
@@ -433,6 +473,7 @@ namespace Tetra
              };
 
             pEck19.AddLines(points19);
+            pEck19.CloseFigure();
             button20.Size = new System.Drawing.Size(60, 60);
             button20.Region = new Region(pEck19);
             pEck19.Dispose();
@@ -452,6 +493,7 @@ namespace Tetra
              };
 
             pEck20.AddLines(points20);
+            pEck20.CloseFigure();
             button21.Size = new System.Drawing.Size(60, 60);
             button21.Region = new Region(pEck20);
             pEck20.Dispose();
@@ -471,6 +513,7 @@ namespace Tetra
              };
 
             pEck21.AddLines(points21);
+            pEck21.CloseFigure();
             button22.Size = new System.Drawing.Size(60, 60);
             button22.Region = new Region(pEck21);
             pEck21.Dispose();
@@ -490,6 +533,7 @@ namespace Tetra
              };
 
             pEck22.AddLines(points22);
+            pEck22.CloseFigure();
             button23.Size = new System.Drawing.Size(60, 60);
             button23.Region = new Region(pEck22);
             pEck22.Dispose();
@@ -509,6 +553,7 @@ namespace Tetra
              };
 
             pEck23.AddLines(points23);
+            pEck23.CloseFigure();
             button24.Size = new System.Drawing.Size(60, 60);
             button24.Region = new Region(pEck23);
 
@@ -529,6 +574,7 @@ namespace Tetra
              };
 
             pEck24.AddLines(points24);
+            pEck24.CloseFigure();
             button25.Size = new System.Drawing.Size(60, 60);
             button25.Region = new Region(pEck24);
             pEck24.Dispose();
@@ -548,6 +594,7 @@ namespace Tetra
              };
 
             pEck25.AddLines(points25);
+            pEck25.CloseFigure();
             button26.Size = new System.Drawing.Size(60, 60);
             button26.Region = new Region(pEck25);
             pEck25.Dispose();
@@ -567,6 +614,7 @@ namespace Tetra
              };
 
             pEck26.AddLines(points26);
+            pEck26.CloseFigure();
             button27.Size = new System.Drawing.Size(60, 60);
             button27.Region = new Region(pEck26);
             pEck26.Dispose();
@@ -586,6 +634,7 @@ namespace Tetra
              };
 
             pEck27.AddLines(points27);
+            pEck27.CloseFigure();
             button28.Size = new System.Drawing.Size(60, 60);
             button28.Region = new Region(pEck27);
 
@@ -606,6 +655,7 @@ namespace Tetra
              };
 
             pEck28.AddLines(points28);
+            pEck28.CloseFigure();
             button29.Size = new System.Drawing.Size(60, 60);
             button29.Region = new Region(pEck28);
             pEck28.Dispose();
@@ -625,6 +675,7 @@ namespace Tetra
              };
 
             pEck29.AddLines(points29);
+            pEck29.CloseFigure();
             button30.Size = new System.Drawing.Size(60, 60);
             button30.Region = new Region(pEck29);
             pEck29.Dispose();
@@ -644,6 +695,7 @@ namespace Tetra
              };
 
             pEck30.AddLines(points30);
+            pEck30.CloseFigure();
             button31.Size = new System.Drawing.Size(60, 60);
             button31.Region = new Region(pEck30);
             pEck30.Dispose();
@@ -663,6 +715,7 @@ namespace Tetra
              };
 
             pEck31.AddLines(points31);
+            pEck31.CloseFigure();
             button32.Size = new System.Drawing.Size(60, 60);
             button32.Region = new Region(pEck31);
             pEck31.Dispose();
@@ -682,6 +735,7 @@ namespace Tetra
              };
 
             pEck32.AddLines(points32);
+            pEck32.CloseFigure();
             button33.Size = new System.Drawing.Size(60, 60);
             button33.Region = new Region(pEck32);
             pEck32.Dispose();
@@ -701,6 +755,7 @@ namespace Tetra
              };
 
             pEck33.AddLines(points33);
+            pEck33.CloseFigure();
             button34.Size = new System.Drawing.Size(60, 60);
             button34.Region = new Region(pEck33);
             pEck33.Dispose();
@@ -720,6 +775,7 @@ namespace Tetra
              };
 
             pEck34.AddLines(points34);
+            pEck34.CloseFigure();
             button35.Size = new System.Drawing.Size(60, 60);
             button35.Region = new Region(pEck34);
             pEck34.Dispose();
@@ -739,6 +795,7 @@ namespace Tetra
              };
 
             pEck35.AddLines(points35);
+            pEck35.CloseFigure();
             button36.Size = new System.Drawing.Size(60, 60);
             button36.Region = new Region(pEck35);
             pEck35.Dispose();
@@ -758,6 +815,7 @@ namespace Tetra
              };
 
             pEck36.AddLines(points36);
+            pEck36.CloseFigure();
             button37.Size = new System.Drawing.Size(60, 60);
             button37.Region = new Region(pEck36);
             pEck36.Dispose();
@@ -777,6 +835,7 @@ namespace Tetra
              };
 
             pEck37.AddLines(points37);
+            pEck37.CloseFigure();
             button38.Size = new System.Drawing.Size(60, 60);
             button38.Region = new Region(pEck37);
             pEck37.Dispose();
@@ -796,6 +855,7 @@ namespace Tetra
              };
 
             pEck38.AddLines(points38);
+            pEck38.CloseFigure();
             button39.Size = new System.Drawing.Size(60, 60);
             button39.Region = new Region(pEck38);
             pEck38.Dispose();
@@ -815,6 +875,7 @@ namespace Tetra
              };
 
             pEck39.AddLines(points39);
+            pEck39.CloseFigure();
             button40.Size = new System.Drawing.Size(60, 60);
             button40.Region = new Region(pEck39);
             pEck39.Dispose();
@@ -834,6 +895,7 @@ namespace Tetra
              };
 
             pEck40.AddLines(points40);
+            pEck40.CloseFigure();
             button41.Size = new System.Drawing.Size(60, 60);
             button41.Region = new Region(pEck40);
             pEck40.Dispose();
@@ -853,6 +915,7 @@ namespace Tetra
              };
 
             pEck41.AddLines(points41);
+            pEck41.CloseFigure();
             button42.Size = new System.Drawing.Size(60, 60);
             button42.Region = new Region(pEck41);
             pEck41.Dispose();
@@ -872,6 +935,7 @@ namespace Tetra
              };
 
             pEck42.AddLines(points42);
+            pEck42.CloseFigure();
             button43.Size = new System.Drawing.Size(60, 60);
             button43.Region = new Region(pEck42);
             pEck42.Dispose();
@@ -891,6 +955,7 @@ namespace Tetra
              };
 
             pEck43.AddLines(points43);
+            pEck43.CloseFigure();
             button44.Size = new System.Drawing.Size(60, 60);
             button44.Region = new Region(pEck43);
             pEck43.Dispose();
@@ -910,6 +975,7 @@ namespace Tetra
              };
 
             pEck44.AddLines(points44);
+            pEck44.CloseFigure();
             button45.Size = new System.Drawing.Size(60, 60);
             button45.Region = new Region(pEck44);
             pEck44.Dispose();
@@ -929,6 +995,7 @@ namespace Tetra
              };
 
             pEck45.AddLines(points45);
+            pEck45.CloseFigure();
             button46.Size = new System.Drawing.Size(60, 60);
             button46.Region = new Region(pEck45);
             pEck45.Dispose();
@@ -948,6 +1015,7 @@ namespace Tetra
              };
 
             pEck46.AddLines(points46);
+            pEck46.CloseFigure();
             button47.Size = new System.Drawing.Size(60, 60);
             button47.Region = new Region(pEck46);
             pEck46.Dispose();
@@ -967,6 +1035,7 @@ namespace Tetra
              };
 
             pEck47.AddLines(points47);
+            pEck47.CloseFigure();
             button48.Size = new System.Drawing.Size(60, 60);
             button48.Region = new Region(pEck47);
             pEck47.Dispose();
@@ -986,6 +1055,7 @@ namespace Tetra
              };
 
             pEck48.AddLines(points48);
+            pEck48.CloseFigure();
             button49.Size = new System.Drawing.Size(60, 60);
             button49.Region = new Region(pEck48);
             pEck48.Dispose();
@@ -1005,6 +1075,7 @@ namespace Tetra
              };
 
             pEck49.AddLines(points49);
+            pEck49.CloseFigure();
             button50.Size = new System.Drawing.Size(60, 60);
             button50.Region = new Region(pEck49);
             pEck49.Dispose();
@@ -1024,6 +1095,7 @@ namespace Tetra
              };
 
             pEck50.AddLines(points50);
+            pEck50.CloseFigure();
             button51.Size = new System.Drawing.Size(60, 60);
             button51.Region = new Region(pEck50);
             pEck50.Dispose();
@@ -1043,6 +1115,7 @@ namespace Tetra
              };
 
             pEck51.AddLines(points51);
+            pEck51.CloseFigure();
             button52.Size = new System.Drawing.Size(60, 60);
             button52.Region = new Region(pEck51);
             pEck51.Dispose();
@@ -1062,6 +1135,7 @@ namespace Tetra
              };
 
             pEck52.AddLines(points52);
+            pEck52.CloseFigure();
             button53.Size = new System.Drawing.Size(60, 60);
             button53.Region = new Region(pEck52);
             pEck52.Dispose();
@@ -1081,6 +1155,7 @@ namespace Tetra
              };
 
             pEck53.AddLines(points53);
+            pEck53.CloseFigure();
             button54.Size = new System.Drawing.Size(60, 60);
             button54.Region = new Region(pEck53);
             pEck53.Dispose();
@@ -1100,6 +1175,7 @@ namespace Tetra
              };
 
             pEck54.AddLines(points54);
+            pEck54.CloseFigure();
             button55.Size = new System.Drawing.Size(60, 60);
             button55.Region = new Region(pEck54);
             pEck54.Dispose();
@@ -1119,6 +1195,7 @@ namespace Tetra
              };
 
             pEck55.AddLines(points55);
+            pEck55.CloseFigure();
             button56.Size = new System.Drawing.Size(60, 60);
             button56.Region = new Region(pEck55);
             pEck55.Dispose();
@@ -1138,6 +1215,7 @@ namespace Tetra
              };
 
             pEck56.AddLines(points56);
+            pEck56.CloseFigure();
             button57.Size = new System.Drawing.Size(60, 60);
             button57.Region = new Region(pEck56);
             pEck56.Dispose();
@@ -1157,6 +1235,7 @@ namespace Tetra
              };
 
             pEck57.AddLines(points57);
+            pEck57.CloseFigure();
             button58.Size = new System.Drawing.Size(60, 60);
             button58.Region = new Region(pEck57);
             pEck57.Dispose();
@@ -1176,6 +1255,7 @@ namespace Tetra
              };
 
             pEck58.AddLines(points58);
+            pEck58.CloseFigure();
             button59.Size = new System.Drawing.Size(60, 60);
             button59.Region = new Region(pEck58);
             pEck58.Dispose();
@@ -1195,6 +1275,7 @@ namespace Tetra
              };
 
             pEck59.AddLines(points59);
+            pEck59.CloseFigure();
             button60.Size = new System.Drawing.Size(60, 60);
             button60.Region = new Region(pEck59);
             pEck59.Dispose();
@@ -1214,6 +1295,7 @@ namespace Tetra
              };
 
             pEck60.AddLines(points60);
+            pEck60.CloseFigure();
             button61.Size = new System.Drawing.Size(60, 60);
             button61.Region = new Region(pEck60);
             pEck60.Dispose();
@@ -1233,6 +1315,7 @@ namespace Tetra
              };
 
             pEck61.AddLines(points61);
+            pEck61.CloseFigure();
             button62.Size = new System.Drawing.Size(60, 60);
             button62.Region = new Region(pEck61);
             pEck61.Dispose();
@@ -1252,6 +1335,7 @@ namespace Tetra
              };
 
             pEck62.AddLines(points62);
+            pEck62.CloseFigure();
             button63.Size = new System.Drawing.Size(60, 60);
             button63.Region = new Region(pEck62);
             pEck62.Dispose();
@@ -1271,6 +1355,7 @@ namespace Tetra
              };
 
             pEck63.AddLines(points63);
+            pEck63.CloseFigure();
             button64.Size = new System.Drawing.Size(60, 60);
             button64.Region = new Region(pEck63);
             pEck63.Dispose();
@@ -1290,6 +1375,7 @@ namespace Tetra
              };
 
             pEck64.AddLines(points64);
+            pEck64.CloseFigure();
             button65.Size = new System.Drawing.Size(60, 60);
             button65.Region = new Region(pEck64);
             pEck64.Dispose();
@@ -1309,6 +1395,7 @@ namespace Tetra
              };
 
             pEck65.AddLines(points65);
+            pEck65.CloseFigure();
             button66.Size = new System.Drawing.Size(60, 60);
             button66.Region = new Region(pEck65);
             pEck65.Dispose();
@@ -1328,6 +1415,7 @@ namespace Tetra
              };
 
             pEck66.AddLines(points66);
+            pEck66.CloseFigure();
             button67.Size = new System.Drawing.Size(60, 60);
             button67.Region = new Region(pEck66);
             pEck66.Dispose();
@@ -1347,6 +1435,7 @@ namespace Tetra
              };
 
             pEck67.AddLines(points67);
+            pEck67.CloseFigure();
             button68.Size = new System.Drawing.Size(60, 60);
             button68.Region = new Region(pEck67);
             pEck67.Dispose();
@@ -1366,6 +1455,7 @@ namespace Tetra
              };
 
             pEck68.AddLines(points68);
+            pEck68.CloseFigure();
             button69.Size = new System.Drawing.Size(60, 60);
             button69.Region = new Region(pEck68);
             pEck68.Dispose();
@@ -1385,6 +1475,7 @@ namespace Tetra
              };
 
             pEck69.AddLines(points69);
+            pEck69.CloseFigure();
             button70.Size = new System.Drawing.Size(60, 60);
             button70.Region = new Region(pEck69);
             pEck69.Dispose();
@@ -1404,6 +1495,7 @@ namespace Tetra
              };
 
             pEck70.AddLines(points70);
+            pEck70.CloseFigure();
             button71.Size = new System.Drawing.Size(60, 60);
             button71.Region = new Region(pEck70);
             pEck70.Dispose();
@@ -1423,6 +1515,7 @@ namespace Tetra
              };
 
             pEck71.AddLines(points71);
+            pEck71.CloseFigure();
             button72.Size = new System.Drawing.Size(60, 60);
             button72.Region = new Region(pEck71);
             pEck71.Dispose();
@@ -1442,6 +1535,7 @@ namespace Tetra
              };
 
             pEck72.AddLines(points72);
+            pEck72.CloseFigure();
             button73.Size = new System.Drawing.Size(60, 60);
             button73.Region = new Region(pEck72);
             pEck72.Dispose();
@@ -1461,6 +1555,7 @@ namespace Tetra
              };
 
             pEck73.AddLines(points73);
+            pEck73.CloseFigure();
             button74.Size = new System.Drawing.Size(60, 60);
             button74.Region = new Region(pEck73);
             pEck73.Dispose();
@@ -1480,6 +1575,7 @@ namespace Tetra
              };
 
             pEck74.AddLines(points74);
+            pEck74.CloseFigure();
             button75.Size = new System.Drawing.Size(60, 60);
             button75.Region = new Region(pEck74);
             pEck74.Dispose();
@@ -1499,6 +1595,7 @@ namespace Tetra
              };
 
             pEck75.AddLines(points75);
+            pEck75.CloseFigure();
             button76.Size = new System.Drawing.Size(60, 60);
             button76.Region = new Region(pEck75);
             pEck75.Dispose();
@@ -1518,6 +1615,7 @@ namespace Tetra
              };
 
             pEck76.AddLines(points76);
+            pEck76.CloseFigure();
             button77.Size = new System.Drawing.Size(60, 60);
             button77.Region = new Region(pEck76);
             pEck76.Dispose();
@@ -1537,6 +1635,7 @@ namespace Tetra
              };
 
             pEck77.AddLines(points77);
+            pEck77.CloseFigure();
             button78.Size = new System.Drawing.Size(60, 60);
             button78.Region = new Region(pEck77);
             pEck77.Dispose();
@@ -1556,6 +1655,7 @@ namespace Tetra
              };
 
             pEck78.AddLines(points78);
+            pEck78.CloseFigure();
             button79.Size = new System.Drawing.Size(60, 60);
             button79.Region = new Region(pEck78);
             pEck78.Dispose();
@@ -1575,6 +1675,7 @@ namespace Tetra
              };
 
             pEck79.AddLines(points79);
+            pEck79.CloseFigure();
             button80.Size = new System.Drawing.Size(60, 60);
             button80.Region = new Region(pEck79);
             pEck79.Dispose();
@@ -1594,6 +1695,7 @@ namespace Tetra
              };
 
             pEck80.AddLines(points80);
+            pEck80.CloseFigure();
             button81.Size = new System.Drawing.Size(60, 60);
             button81.Region = new Region(pEck80);
             pEck80.Dispose();
@@ -1613,6 +1715,7 @@ namespace Tetra
              };
 
             pEck81.AddLines(points81);
+            pEck81.CloseFigure();
             button82.Size = new System.Drawing.Size(60, 60);
             button82.Region = new Region(pEck81);
             pEck81.Dispose();
@@ -1632,6 +1735,7 @@ namespace Tetra
              };
 
             pEck82.AddLines(points82);
+            pEck82.CloseFigure();
             button83.Size = new System.Drawing.Size(60, 60);
             button83.Region = new Region(pEck82);
             pEck82.Dispose();
@@ -1651,6 +1755,7 @@ namespace Tetra
              };
 
             pEck83.AddLines(points83);
+            pEck83.CloseFigure();
             button84.Size = new System.Drawing.Size(60, 60);
             button84.Region = new Region(pEck83);
             pEck83.Dispose();
@@ -1670,6 +1775,7 @@ namespace Tetra
              };
 
             pEck84.AddLines(points84);
+            pEck84.CloseFigure();
             button85.Size = new System.Drawing.Size(60, 60);
             button85.Region = new Region(pEck84);
             pEck84.Dispose();
@@ -1689,6 +1795,7 @@ namespace Tetra
              };
 
             pEck85.AddLines(points85);
+            pEck85.CloseFigure();
             button86.Size = new System.Drawing.Size(60, 60);
             button86.Region = new Region(pEck85);
             pEck85.Dispose();
@@ -1708,6 +1815,7 @@ namespace Tetra
              };
 
             pEck86.AddLines(points86);
+            pEck86.CloseFigure();
             button87.Size = new System.Drawing.Size(60, 60);
             button87.Region = new Region(pEck86);
             pEck86.Dispose();
@@ -1727,6 +1835,7 @@ namespace Tetra
              };
 
             pEck87.AddLines(points87);
+            pEck87.CloseFigure();
             button88.Size = new System.Drawing.Size(60, 60);
             button88.Region = new Region(pEck87);
             pEck87.Dispose();
@@ -1746,6 +1855,7 @@ namespace Tetra
              };
 
             pEck88.AddLines(points88);
+            pEck88.CloseFigure();
             button89.Size = new System.Drawing.Size(60, 60);
             button89.Region = new Region(pEck88);
             pEck88.Dispose();
@@ -1765,6 +1875,7 @@ namespace Tetra
              };
 
             pEck89.AddLines(points89);
+            pEck89.CloseFigure();
             button90.Size = new System.Drawing.Size(60, 60);
             button90.Region = new Region(pEck89);
             pEck89.Dispose();
@@ -1784,6 +1895,7 @@ namespace Tetra
              };
 
             pEck90.AddLines(points90);
+            pEck90.CloseFigure();
             button91.Size = new System.Drawing.Size(60, 60);
             button91.Region = new Region(pEck90);
             pEck90.Dispose();
@@ -1803,6 +1915,7 @@ namespace Tetra
              };
 
             pEck91.AddLines(points91);
+            pEck91.CloseFigure();
             button92.Size = new System.Drawing.Size(60, 60);
             button92.Region = new Region(pEck91);
             pEck91.Dispose();
@@ -1822,6 +1935,7 @@ namespace Tetra
              };
 
             pEck92.AddLines(points92);
+            pEck92.CloseFigure();
             button93.Size = new System.Drawing.Size(60, 60);
             button93.Region = new Region(pEck92);
             pEck92.Dispose();
@@ -1841,6 +1955,7 @@ namespace Tetra
              };
 
             pEck93.AddLines(points93);
+            pEck93.CloseFigure();
             button94.Size = new System.Drawing.Size(60, 60);
             button94.Region = new Region(pEck93);
             pEck93.Dispose();
@@ -1860,6 +1975,7 @@ namespace Tetra
              };
 
             pEck94.AddLines(points94);
+            pEck94.CloseFigure();
             button95.Size = new System.Drawing.Size(60, 60);
             button95.Region = new Region(pEck94);
             pEck94.Dispose();
@@ -1879,6 +1995,7 @@ namespace Tetra
              };
 
             pEck95.AddLines(points95);
+            pEck95.CloseFigure();
             button96.Size = new System.Drawing.Size(60, 60);
             button96.Region = new Region(pEck95);
             pEck95.Dispose();
@@ -1898,6 +2015,7 @@ namespace Tetra
              };
 
             pEck96.AddLines(points96);
+            pEck96.CloseFigure();
             button97.Size = new System.Drawing.Size(60, 60);
             button97.Region = new Region(pEck96);
             pEck96.Dispose();
@@ -1917,6 +2035,7 @@ namespace Tetra
              };
 
             pEck97.AddLines(points97);
+            pEck97.CloseFigure();
             button98.Size = new System.Drawing.Size(60, 60);
             button98.Region = new Region(pEck97);
             pEck97.Dispose();
@@ -1936,6 +2055,7 @@ namespace Tetra
              };
 
             pEck98.AddLines(points98);
+            pEck98.CloseFigure();
             button99.Size = new System.Drawing.Size(60, 60);
             button99.Region = new Region(pEck98);
             pEck98.Dispose();
@@ -1955,6 +2075,7 @@ namespace Tetra
              };
 
             pEck99.AddLines(points99);
+            pEck99.CloseFigure();
             button100.Size = new System.Drawing.Size(60, 60);
             button100.Region = new Region(pEck99);
             pEck99.Dispose();
@@ -1974,6 +2095,7 @@ namespace Tetra
              };
 
             pEck100.AddLines(points100);
+            pEck100.CloseFigure();
             button101.Size = new System.Drawing.Size(60, 60);
             button101.Region = new Region(pEck100);
             pEck100.Dispose();
@@ -1993,6 +2115,7 @@ namespace Tetra
              };
 
             pEck101.AddLines(points101);
+            pEck101.CloseFigure();
             button102.Size = new System.Drawing.Size(60, 60);
             button102.Region = new Region(pEck101);
             pEck101.Dispose();
@@ -2012,6 +2135,7 @@ namespace Tetra
              };
 
             pEck102.AddLines(points102);
+            pEck102.CloseFigure();
             button103.Size = new System.Drawing.Size(60, 60);
             button103.Region = new Region(pEck102);
             pEck102.Dispose();
@@ -2031,6 +2155,7 @@ namespace Tetra
              };
 
             pEck103.AddLines(points103);
+            pEck103.CloseFigure();
             button104.Size = new System.Drawing.Size(60, 60);
             button104.Region = new Region(pEck103);
             pEck103.Dispose();
@@ -2050,6 +2175,7 @@ namespace Tetra
              };
 
             pEck104.AddLines(points104);
+            pEck104.CloseFigure();
             button105.Size = new System.Drawing.Size(60, 60);
             button105.Region = new Region(pEck104);
             pEck104.Dispose();
@@ -2069,6 +2195,7 @@ namespace Tetra
              };
 
             pEck105.AddLines(points105);
+            pEck105.CloseFigure();
             button106.Size = new System.Drawing.Size(60, 60);
             button106.Region = new Region(pEck105);
             pEck105.Dispose();
@@ -2088,6 +2215,7 @@ namespace Tetra
              };
 
             pEck106.AddLines(points106);
+            pEck106.CloseFigure();
             button107.Size = new System.Drawing.Size(60, 60);
             button107.Region = new Region(pEck106);
             pEck106.Dispose();
@@ -2107,6 +2235,7 @@ namespace Tetra
              };
 
             pEck107.AddLines(points107);
+            pEck107.CloseFigure();
             button108.Size = new System.Drawing.Size(60, 60);
             button108.Region = new Region(pEck107);
             pEck107.Dispose();
@@ -2126,6 +2255,7 @@ namespace Tetra
              };
 
             pEck108.AddLines(points108);
+            pEck108.CloseFigure();
             button109.Size = new System.Drawing.Size(60, 60);
             button109.Region = new Region(pEck108);
             pEck108.Dispose();
@@ -2145,6 +2275,7 @@ namespace Tetra
              };
 
             pEck109.AddLines(points109);
+            pEck109.CloseFigure();
             button110.Size = new System.Drawing.Size(60, 60);
             button110.Region = new Region(pEck109);
             pEck109.Dispose();
@@ -2164,6 +2295,7 @@ namespace Tetra
              };
 
             pEck110.AddLines(points110);
+            pEck110.CloseFigure();
             button111.Size = new System.Drawing.Size(60, 60);
             button111.Region = new Region(pEck110);
             pEck110.Dispose();
@@ -2183,6 +2315,7 @@ namespace Tetra
              };
 
             pEck111.AddLines(points111);
+            pEck111.CloseFigure();
             button112.Size = new System.Drawing.Size(60, 60);
             button112.Region = new Region(pEck111);
             pEck111.Dispose();
@@ -2202,6 +2335,7 @@ namespace Tetra
              };
 
             pEck112.AddLines(points112);
+            pEck112.CloseFigure();
             button113.Size = new System.Drawing.Size(60, 60);
             button113.Region = new Region(pEck112);
             pEck112.Dispose();
@@ -2221,6 +2355,7 @@ namespace Tetra
              };
 
             pEck113.AddLines(points113);
+            pEck113.CloseFigure();
             button114.Size = new System.Drawing.Size(60, 60);
             button114.Region = new Region(pEck113);
             pEck113.Dispose();
@@ -2240,6 +2375,7 @@ namespace Tetra
              };
 
             pEck114.AddLines(points114);
+            pEck114.CloseFigure();
             button115.Size = new System.Drawing.Size(60, 60);
             button115.Region = new Region(pEck114);
             pEck114.Dispose();
@@ -2259,6 +2395,7 @@ namespace Tetra
              };
 
             pEck115.AddLines(points115);
+            pEck115.CloseFigure();
             button116.Size = new System.Drawing.Size(60, 60);
             button116.Region = new Region(pEck115);
             pEck115.Dispose();
@@ -2278,6 +2415,7 @@ namespace Tetra
              };
 
             pEck116.AddLines(points116);
+            pEck116.CloseFigure();
             button117.Size = new System.Drawing.Size(60, 60);
             button117.Region = new Region(pEck116);
             pEck116.Dispose();
@@ -2297,6 +2435,7 @@ namespace Tetra
              };
 
             pEck117.AddLines(points117);
+            pEck117.CloseFigure();
             button118.Size = new System.Drawing.Size(60, 60);
             button118.Region = new Region(pEck117);
             pEck117.Dispose();
@@ -2316,6 +2455,7 @@ namespace Tetra
              };
 
             pEck118.AddLines(points118);
+            pEck118.CloseFigure();
             button119.Size = new System.Drawing.Size(60, 60);
             button119.Region = new Region(pEck118);
             pEck118.Dispose();
@@ -2335,6 +2475,7 @@ namespace Tetra
              };
 
             pEck119.AddLines(points119);
+            pEck119.CloseFigure();
             button120.Size = new System.Drawing.Size(60, 60);
             button120.Region = new Region(pEck119);
             pEck119.Dispose();
@@ -2354,6 +2495,7 @@ namespace Tetra
              };
 
             pEck120.AddLines(points120);
+            pEck120.CloseFigure();
             button121.Size = new System.Drawing.Size(60, 60);
             button121.Region = new Region(pEck120);
             pEck120.Dispose();
@@ -2373,6 +2515,7 @@ namespace Tetra
              };
 
             pEck121.AddLines(points121);
+            pEck121.CloseFigure();
             button122.Size = new System.Drawing.Size(60, 60);
             button122.Region = new Region(pEck121);
             pEck121.Dispose();
@@ -2392,6 +2535,7 @@ namespace Tetra
              };
 
             pEck122.AddLines(points122);
+            pEck122.CloseFigure();
             button123.Size = new System.Drawing.Size(60, 60);
             button123.Region = new Region(pEck122);
             pEck122.Dispose();
@@ -2411,6 +2555,7 @@ namespace Tetra
              };
 
             pEck123.AddLines(points123);
+            pEck123.CloseFigure();
             button124.Size = new System.Drawing.Size(60, 60);
             button124.Region = new Region(pEck123);
             pEck123.Dispose();
@@ -2430,6 +2575,7 @@ namespace Tetra
              };
 
             pEck124.AddLines(points124);
+            pEck124.CloseFigure();
             button125.Size = new System.Drawing.Size(60, 60);
             button125.Region = new Region(pEck124);
             pEck124.Dispose();
@@ -2449,6 +2595,7 @@ namespace Tetra
              };
 
             pEck125.AddLines(points125);
+            pEck125.CloseFigure();
             button126.Size = new System.Drawing.Size(60, 60);
             button126.Region = new Region(pEck125);
             pEck125.Dispose();
@@ -2468,6 +2615,7 @@ namespace Tetra
              };
 
             pEck126.AddLines(points126);
+            pEck126.CloseFigure();
             button127.Size = new System.Drawing.Size(60, 60);
             button127.Region = new Region(pEck126);
             pEck126.Dispose();
@@ -2487,6 +2635,7 @@ namespace Tetra
              };
 
             pEck127.AddLines(points127);
+            pEck127.CloseFigure();
             button128.Size = new System.Drawing.Size(60, 60);
             button128.Region = new Region(pEck127);
             pEck127.Dispose();
@@ -2506,6 +2655,7 @@ namespace Tetra
              };
 
             pEck128.AddLines(points128);
+            pEck128.CloseFigure();
             button129.Size = new System.Drawing.Size(60, 60);
             button129.Region = new Region(pEck128);
             pEck128.Dispose();
@@ -2525,6 +2675,7 @@ namespace Tetra
              };
 
             pEck129.AddLines(points129);
+            pEck129.CloseFigure();
             button130.Size = new System.Drawing.Size(60, 60);
             button130.Region = new Region(pEck129);
             pEck129.Dispose();
@@ -2544,6 +2695,7 @@ namespace Tetra
              };
 
             pEck130.AddLines(points130);
+            pEck130.CloseFigure();
             button131.Size = new System.Drawing.Size(60, 60);
             button131.Region = new Region(pEck130);
             pEck130.Dispose();
@@ -2563,6 +2715,7 @@ namespace Tetra
              };
 
             pEck131.AddLines(points131);
+            pEck131.CloseFigure();
             button132.Size = new System.Drawing.Size(60, 60);
             button132.Region = new Region(pEck131);
             pEck131.Dispose();
@@ -2582,6 +2735,7 @@ namespace Tetra
              };
 
             pEck132.AddLines(points132);
+            pEck132.CloseFigure();
             button133.Size = new System.Drawing.Size(60, 60);
             button133.Region = new Region(pEck132);
             pEck132.Dispose();
@@ -2601,6 +2755,7 @@ namespace Tetra
              };
 
             pEck133.AddLines(points133);
+            pEck133.CloseFigure();
             button134.Size = new System.Drawing.Size(60, 60);
             button134.Region = new Region(pEck133);
             pEck133.Dispose();
@@ -2620,6 +2775,7 @@ namespace Tetra
              };
 
             pEck134.AddLines(points134);
+            pEck134.CloseFigure();
             button135.Size = new System.Drawing.Size(60, 60);
             button135.Region = new Region(pEck134);
             pEck134.Dispose();
@@ -2639,6 +2795,7 @@ namespace Tetra
              };
 
             pEck135.AddLines(points135);
+            pEck135.CloseFigure();
             button136.Size = new System.Drawing.Size(60, 60);
             button136.Region = new Region(pEck135);
             pEck135.Dispose();
@@ -2658,6 +2815,7 @@ namespace Tetra
              };
 
             pEck136.AddLines(points136);
+            pEck136.CloseFigure();
             button137.Size = new System.Drawing.Size(60, 60);
             button137.Region = new Region(pEck136);
             pEck136.Dispose();
@@ -2677,6 +2835,7 @@ namespace Tetra
              };
 
             pEck137.AddLines(points137);
+            pEck137.CloseFigure();
             button138.Size = new System.Drawing.Size(60, 60);
             button138.Region = new Region(pEck137);
             pEck137.Dispose();
@@ -2696,6 +2855,7 @@ namespace Tetra
              };
 
             pEck138.AddLines(points138);
+            pEck138.CloseFigure();
             button139.Size = new System.Drawing.Size(60, 60);
             button139.Region = new Region(pEck138);
             pEck138.Dispose();
@@ -2715,6 +2875,7 @@ namespace Tetra
              };
 
             pEck139.AddLines(points139);
+            pEck139.CloseFigure();
             button140.Size = new System.Drawing.Size(60, 60);
             button140.Region = new Region(pEck139);
             pEck139.Dispose();
@@ -2734,6 +2895,7 @@ namespace Tetra
              };
 
             pEck140.AddLines(points140);
+            pEck140.CloseFigure();
             button141.Size = new System.Drawing.Size(60, 60);
             button141.Region = new Region(pEck140);
             pEck140.Dispose();
@@ -2753,6 +2915,7 @@ namespace Tetra
              };
 
             pEck141.AddLines(points141);
+            pEck141.CloseFigure();
             button142.Size = new System.Drawing.Size(60, 60);
             button142.Region = new Region(pEck141);
             pEck141.Dispose();
@@ -2772,6 +2935,7 @@ namespace Tetra
              };
 
             pEck142.AddLines(points142);
+            pEck142.CloseFigure();
             button143.Size = new System.Drawing.Size(60, 60);
             button143.Region = new Region(pEck142);
             pEck142.Dispose();
@@ -2791,6 +2955,7 @@ namespace Tetra
              };
 
             pEck143.AddLines(points143);
+            pEck143.CloseFigure();
             button144.Size = new System.Drawing.Size(60, 60);
             button144.Region = new Region(pEck143);
             pEck143.Dispose();
@@ -2810,6 +2975,7 @@ namespace Tetra
              };
 
             pEck144.AddLines(points144);
+            pEck144.CloseFigure();
             button145.Size = new System.Drawing.Size(60, 60);
             button145.Region = new Region(pEck144);
             pEck144.Dispose();
@@ -2829,6 +2995,7 @@ namespace Tetra
              };
 
             pEck145.AddLines(points145);
+            pEck145.CloseFigure();
             button146.Size = new System.Drawing.Size(60, 60);
             button146.Region = new Region(pEck145);
             pEck145.Dispose();
@@ -2848,6 +3015,7 @@ namespace Tetra
              };
 
             pEck146.AddLines(points146);
+            pEck146.CloseFigure();
             button147.Size = new System.Drawing.Size(60, 60);
             button147.Region = new Region(pEck146);
             pEck146.Dispose();
@@ -2867,6 +3035,7 @@ namespace Tetra
              };
 
             pEck147.AddLines(points147);
+            pEck147.CloseFigure();
             button148.Size = new System.Drawing.Size(60, 60);
             button148.Region = new Region(pEck147);
             pEck147.Dispose();
@@ -2886,6 +3055,7 @@ namespace Tetra
              };
 
             pEck148.AddLines(points148);
+            pEck148.CloseFigure();
             button149.Size = new System.Drawing.Size(60, 60);
             button149.Region = new Region(pEck148);
             pEck148.Dispose();
@@ -2905,6 +3075,7 @@ namespace Tetra
              };
 
             pEck149.AddLines(points149);
+            pEck149.CloseFigure();
             button150.Size = new System.Drawing.Size(60, 60);
             button150.Region = new Region(pEck149);
             pEck149.Dispose();
@@ -2924,6 +3095,7 @@ namespace Tetra
              };
 
             pEck150.AddLines(points150);
+            pEck150.CloseFigure();
             button151.Size = new System.Drawing.Size(60, 60);
             button151.Region = new Region(pEck150);
             pEck150.Dispose();
@@ -2943,6 +3115,7 @@ namespace Tetra
              };
 
             pEck151.AddLines(points151);
+            pEck151.CloseFigure();
             button152.Size = new System.Drawing.Size(60, 60);
             button152.Region = new Region(pEck151);
             pEck151.Dispose();
@@ -2962,6 +3135,7 @@ namespace Tetra
              };
 
             pEck152.AddLines(points152);
+            pEck152.CloseFigure();
             button153.Size = new System.Drawing.Size(60, 60);
             button153.Region = new Region(pEck152);
             pEck152.Dispose();
@@ -2981,6 +3155,7 @@ namespace Tetra
              };
 
             pEck153.AddLines(points153);
+            pEck153.CloseFigure();
             button154.Size = new System.Drawing.Size(60, 60);
             button154.Region = new Region(pEck153);
             pEck153.Dispose();
@@ -3000,6 +3175,7 @@ namespace Tetra
              };
 
             pEck154.AddLines(points154);
+            pEck154.CloseFigure();
             button155.Size = new System.Drawing.Size(60, 60);
             button155.Region = new Region(pEck154);
             pEck154.Dispose();
@@ -3019,6 +3195,7 @@ namespace Tetra
              };
 
             pEck155.AddLines(points155);
+            pEck155.CloseFigure();
             button156.Size = new System.Drawing.Size(60, 60);
             button156.Region = new Region(pEck155);
             pEck155.Dispose();
@@ -3038,6 +3215,7 @@ namespace Tetra
              };
 
             pEck156.AddLines(points156);
+            pEck156.CloseFigure();
             button157.Size = new System.Drawing.Size(60, 60);
             button157.Region = new Region(pEck156);
             pEck156.Dispose();
@@ -3057,6 +3235,7 @@ namespace Tetra
              };
 
             pEck157.AddLines(points157);
+            pEck157.CloseFigure();
             button158.Size = new System.Drawing.Size(60, 60);
             button158.Region = new Region(pEck157);
             pEck157.Dispose();
@@ -3076,6 +3255,7 @@ namespace Tetra
              };
 
             pEck158.AddLines(points158);
+            pEck158.CloseFigure();
             button159.Size = new System.Drawing.Size(60, 60);
             button159.Region = new Region(pEck158);
             pEck158.Dispose();
@@ -3095,6 +3275,7 @@ namespace Tetra
              };
 
             pEck159.AddLines(points159);
+            pEck159.CloseFigure();
             button160.Size = new System.Drawing.Size(60, 60);
             button160.Region = new Region(pEck159);
             pEck159.Dispose();
@@ -3114,6 +3295,7 @@ namespace Tetra
              };
 
             pEck160.AddLines(points160);
+            pEck160.CloseFigure();
             button161.Size = new System.Drawing.Size(60, 60);
             button161.Region = new Region(pEck160);
             pEck160.Dispose();
@@ -3133,6 +3315,7 @@ namespace Tetra
              };
 
             pEck161.AddLines(points161);
+            pEck161.CloseFigure();
             button162.Size = new System.Drawing.Size(60, 60);
             button162.Region = new Region(pEck161);
             pEck161.Dispose();
@@ -3152,6 +3335,7 @@ namespace Tetra
              };
 
             pEck162.AddLines(points162);
+            pEck162.CloseFigure();
             button163.Size = new System.Drawing.Size(60, 60);
             button163.Region = new Region(pEck162);
             pEck162.Dispose();
@@ -3171,6 +3355,7 @@ namespace Tetra
              };
 
             pEck163.AddLines(points163);
+            pEck163.CloseFigure();
             button164.Size = new System.Drawing.Size(60, 60);
             button164.Region = new Region(pEck163);
             pEck163.Dispose();
@@ -3190,6 +3375,7 @@ namespace Tetra
              };
 
             pEck164.AddLines(points164);
+            pEck164.CloseFigure();
             button165.Size = new System.Drawing.Size(60, 60);
             button165.Region = new Region(pEck164);
             pEck164.Dispose();
@@ -3209,6 +3395,7 @@ namespace Tetra
              };
 
             pEck165.AddLines(points165);
+            pEck165.CloseFigure();
             button166.Size = new System.Drawing.Size(60, 60);
             button166.Region = new Region(pEck165);
             pEck165.Dispose();
@@ -3228,6 +3415,7 @@ namespace Tetra
              };
 
             pEck166.AddLines(points166);
+            pEck166.CloseFigure();
             button167.Size = new System.Drawing.Size(60, 60);
             button167.Region = new Region(pEck166);
             pEck166.Dispose();
@@ -3247,6 +3435,7 @@ namespace Tetra
              };
 
             pEck167.AddLines(points167);
+            pEck167.CloseFigure();
             button168.Size = new System.Drawing.Size(60, 60);
             button168.Region = new Region(pEck167);
             pEck167.Dispose();
@@ -3266,6 +3455,7 @@ namespace Tetra
              };
 
             pEck168.AddLines(points168);
+            pEck168.CloseFigure();
             button169.Size = new System.Drawing.Size(60, 60);
             button169.Region = new Region(pEck168);
             pEck168.Dispose();
@@ -3285,6 +3475,7 @@ namespace Tetra
              };
 
             pEck169.AddLines(points169);
+            pEck169.CloseFigure();
             button170.Size = new System.Drawing.Size(60, 60);
             button170.Region = new Region(pEck169);
             pEck169.Dispose();
@@ -3304,6 +3495,7 @@ namespace Tetra
              };
 
             pEck170.AddLines(points170);
+            pEck170.CloseFigure();
             button171.Size = new System.Drawing.Size(60, 60);
             button171.Region = new Region(pEck170);
             pEck170.Dispose();
@@ -3323,6 +3515,7 @@ namespace Tetra
              };
 
             pEck171.AddLines(points171);
+            pEck171.CloseFigure();
             button172.Size = new System.Drawing.Size(60, 60);
             button172.Region = new Region(pEck171);
             pEck171.Dispose();
@@ -3342,6 +3535,7 @@ namespace Tetra
              };
 
             pEck172.AddLines(points172);
+            pEck172.CloseFigure();
             button173.Size = new System.Drawing.Size(60, 60);
             button173.Region = new Region(pEck172);
             pEck172.Dispose();
@@ -3361,6 +3555,7 @@ namespace Tetra
              };
 
             pEck173.AddLines(points173);
+            pEck173.CloseFigure();
             button174.Size = new System.Drawing.Size(60, 60);
             button174.Region = new Region(pEck173);
             pEck173.Dispose();
@@ -3380,6 +3575,7 @@ namespace Tetra
              };
 
             pEck174.AddLines(points174);
+            pEck174.CloseFigure();
             button175.Size = new System.Drawing.Size(60, 60);
             button175.Region = new Region(pEck174);
             pEck174.Dispose();
@@ -3399,6 +3595,7 @@ namespace Tetra
              };
 
             pEck175.AddLines(points175);
+            pEck175.CloseFigure();
             button176.Size = new System.Drawing.Size(60, 60);
             button176.Region = new Region(pEck175);
             pEck175.Dispose();
@@ -3418,6 +3615,7 @@ namespace Tetra
              };
 
             pEck176.AddLines(points176);
+            pEck176.CloseFigure();
             button177.Size = new System.Drawing.Size(60, 60);
             button177.Region = new Region(pEck176);
             pEck176.Dispose();
@@ -3437,6 +3635,7 @@ namespace Tetra
              };
 
             pEck177.AddLines(points177);
+            pEck177.CloseFigure();
             button178.Size = new System.Drawing.Size(60, 60);
             button178.Region = new Region(pEck177);
             pEck177.Dispose();
@@ -3456,6 +3655,7 @@ namespace Tetra
              };
 
             pEck178.AddLines(points178);
+            pEck178.CloseFigure();
             button179.Size = new System.Drawing.Size(60, 60);
             button179.Region = new Region(pEck178);
             pEck178.Dispose();
@@ -3475,6 +3675,7 @@ namespace Tetra
              };
 
             pEck179.AddLines(points179);
+            pEck179.CloseFigure();
             button180.Size = new System.Drawing.Size(60, 60);
             button180.Region = new Region(pEck179);
             pEck179.Dispose();
@@ -3494,6 +3695,7 @@ namespace Tetra
              };
 
             pEck180.AddLines(points180);
+            pEck180.CloseFigure();
             button181.Size = new System.Drawing.Size(60, 60);
             button181.Region = new Region(pEck180);
             pEck180.Dispose();
@@ -3513,6 +3715,7 @@ namespace Tetra
              };
 
             pEck181.AddLines(points181);
+            pEck181.CloseFigure();
             button182.Size = new System.Drawing.Size(60, 60);
             button182.Region = new Region(pEck181);
             pEck181.Dispose();
@@ -3532,6 +3735,7 @@ namespace Tetra
              };
 
             pEck182.AddLines(points182);
+            pEck182.CloseFigure();
             button183.Size = new System.Drawing.Size(60, 60);
             button183.Region = new Region(pEck182);
             pEck182.Dispose();
@@ -3551,6 +3755,7 @@ namespace Tetra
              };
 
             pEck183.AddLines(points183);
+            pEck183.CloseFigure();
             button184.Size = new System.Drawing.Size(60, 60);
             button184.Region = new Region(pEck183);
             pEck183.Dispose();
@@ -3570,6 +3775,7 @@ namespace Tetra
              };
 
             pEck184.AddLines(points184);
+            pEck184.CloseFigure();
             button185.Size = new System.Drawing.Size(60, 60);
             button185.Region = new Region(pEck184);
             pEck184.Dispose();
@@ -3589,6 +3795,7 @@ namespace Tetra
              };
 
             pEck185.AddLines(points185);
+            pEck185.CloseFigure();
             button186.Size = new System.Drawing.Size(60, 60);
             button186.Region = new Region(pEck185);
             pEck185.Dispose();
@@ -3608,6 +3815,7 @@ namespace Tetra
              };
 
             pEck186.AddLines(points186);
+            pEck186.CloseFigure();
             button187.Size = new System.Drawing.Size(60, 60);
             button187.Region = new Region(pEck186);
             pEck186.Dispose();
@@ -3628,6 +3836,7 @@ namespace Tetra
              };
 
             pEck187.AddLines(points187);
+            pEck187.CloseFigure();
             button188.Size = new System.Drawing.Size(60, 60);
             button188.Region = new Region(pEck187);
             pEck187.Dispose();
@@ -3647,6 +3856,7 @@ namespace Tetra
              };
 
             pEck188.AddLines(points188);
+            pEck188.CloseFigure();
             button189.Size = new System.Drawing.Size(60, 60);
             button189.Region = new Region(pEck188);
             pEck188.Dispose();
@@ -3666,6 +3876,7 @@ namespace Tetra
              };
 
             pEck189.AddLines(points189);
+            pEck189.CloseFigure();
             button190.Size = new System.Drawing.Size(60, 60);
             button190.Region = new Region(pEck189);
             pEck189.Dispose();
@@ -3685,6 +3896,7 @@ namespace Tetra
              };
 
             pEck190.AddLines(points190);
+            pEck190.CloseFigure();
             button191.Size = new System.Drawing.Size(60, 60);
             button191.Region = new Region(pEck190);
             pEck190.Dispose();
@@ -3704,6 +3916,7 @@ namespace Tetra
              };
 
             pEck191.AddLines(points191);
+            pEck191.CloseFigure();
             button192.Size = new System.Drawing.Size(60, 60);
             button192.Region = new Region(pEck191);
             pEck191.Dispose();
@@ -3723,6 +3936,7 @@ namespace Tetra
              };
 
             pEck192.AddLines(points192);
+            pEck192.CloseFigure();
             button193.Size = new System.Drawing.Size(60, 60);
             button193.Region = new Region(pEck192);
             pEck192.Dispose();
@@ -3742,6 +3956,7 @@ namespace Tetra
              };
 
             pEck193.AddLines(points193);
+            pEck193.CloseFigure();
             button194.Size = new System.Drawing.Size(60, 60);
             button194.Region = new Region(pEck193);
             pEck193.Dispose();
@@ -3761,6 +3976,7 @@ namespace Tetra
              };
 
             pEck194.AddLines(points194);
+            pEck194.CloseFigure();
             button195.Size = new System.Drawing.Size(60, 60);
             button195.Region = new Region(pEck194);
             pEck194.Dispose();
@@ -3780,6 +3996,7 @@ namespace Tetra
              };
 
             pEck195.AddLines(points195);
+            pEck195.CloseFigure();
             button196.Size = new System.Drawing.Size(60, 60);
             button196.Region = new Region(pEck195);
             pEck195.Dispose();
@@ -3799,6 +4016,7 @@ namespace Tetra
              };
 
             pEck196.AddLines(points196);
+            pEck196.CloseFigure();
             button197.Size = new System.Drawing.Size(60, 60);
             button197.Region = new Region(pEck196);
             pEck196.Dispose();
@@ -3819,6 +4037,7 @@ namespace Tetra
              };
 
             pEck197.AddLines(points197);
+            pEck197.CloseFigure();
             button198.Size = new System.Drawing.Size(60, 60);
             button198.Region = new Region(pEck197);
             pEck197.Dispose();
@@ -3838,6 +4057,7 @@ namespace Tetra
              };
 
             pEck198.AddLines(points198);
+            pEck198.CloseFigure();
             button199.Size = new System.Drawing.Size(60, 60);
             button199.Region = new Region(pEck198);
             pEck198.Dispose();
@@ -3857,6 +4077,7 @@ namespace Tetra
              };
 
             pEck199.AddLines(points199);
+            pEck199.CloseFigure();
             button200.Size = new System.Drawing.Size(60, 60);
             button200.Region = new Region(pEck199);
             pEck199.Dispose();
@@ -3876,6 +4097,7 @@ namespace Tetra
              };
 
             pEck200.AddLines(points200);
+            pEck200.CloseFigure();
             button201.Size = new System.Drawing.Size(60, 60);
             button201.Region = new Region(pEck200);
             pEck200.Dispose();
@@ -3895,6 +4117,7 @@ namespace Tetra
              };
 
             pEck201.AddLines(points201);
+            pEck201.CloseFigure();
             button202.Size = new System.Drawing.Size(60, 60);
             button202.Region = new Region(pEck201);
             pEck201.Dispose();
@@ -3914,6 +4137,7 @@ namespace Tetra
              };
 
             pEck202.AddLines(points202);
+            pEck202.CloseFigure();
             button203.Size = new System.Drawing.Size(60, 60);
             button203.Region = new Region(pEck202);
             pEck202.Dispose();
@@ -3933,6 +4157,7 @@ namespace Tetra
              };
 
             pEck203.AddLines(points203);
+            pEck203.CloseFigure();
             button204.Size = new System.Drawing.Size(60, 60);
             button204.Region = new Region(pEck203);
             pEck203.Dispose();
@@ -3952,6 +4177,7 @@ namespace Tetra
              };
 
             pEck204.AddLines(points204);
+            pEck204.CloseFigure();
             button205.Size = new System.Drawing.Size(60, 60);
             button205.Region = new Region(pEck204);
             pEck204.Dispose();
@@ -3971,6 +4197,7 @@ namespace Tetra
              };
 
             pEck205.AddLines(points205);
+            pEck205.CloseFigure();
             button206.Size = new System.Drawing.Size(60, 60);
             button206.Region = new Region(pEck205);
             pEck205.Dispose();
@@ -3990,6 +4217,7 @@ namespace Tetra
              };
 
             pEck206.AddLines(points206);
+            pEck206.CloseFigure();
             button207.Size = new System.Drawing.Size(60, 60);
             button207.Region = new Region(pEck206);
             pEck206.Dispose();
@@ -4009,6 +4237,7 @@ namespace Tetra
              };
 
             pEck207.AddLines(points207);
+            pEck207.CloseFigure();
             button208.Size = new System.Drawing.Size(60, 60);
             button208.Region = new Region(pEck207);
             pEck207.Dispose();
@@ -4028,6 +4257,7 @@ namespace Tetra
              };
 
             pEck208.AddLines(points208);
+            pEck208.CloseFigure();
             button209.Size = new System.Drawing.Size(60, 60);
             button209.Region = new Region(pEck208);
             pEck208.Dispose();
@@ -4047,6 +4277,7 @@ namespace Tetra
              };
 
             pEck209.AddLines(points209);
+            pEck209.CloseFigure();
             button210.Size = new System.Drawing.Size(60, 60);
             button210.Region = new Region(pEck209);
             pEck209.Dispose();
@@ -4066,6 +4297,7 @@ namespace Tetra
              };
 
             pEck210.AddLines(points210);
+            pEck210.CloseFigure();
             button211.Size = new System.Drawing.Size(60, 60);
             button211.Region = new Region(pEck210);
             pEck210.Dispose();
@@ -4085,6 +4317,7 @@ namespace Tetra
              };
 
             pEck211.AddLines(points211);
+            pEck211.CloseFigure();
             button212.Size = new System.Drawing.Size(60, 60);
             button212.Region = new Region(pEck211);
             pEck211.Dispose();
@@ -4104,6 +4337,7 @@ namespace Tetra
              };
 
             pEck212.AddLines(points212);
+            pEck212.CloseFigure();
             button213.Size = new System.Drawing.Size(60, 60);
             button213.Region = new Region(pEck212);
             pEck212.Dispose();
@@ -4123,6 +4357,7 @@ namespace Tetra
              };
 
             pEck213.AddLines(points213);
+            pEck213.CloseFigure();
             button214.Size = new System.Drawing.Size(60, 60);
             button214.Region = new Region(pEck213);
             pEck213.Dispose();
@@ -4142,6 +4377,7 @@ namespace Tetra
              };
 
             pEck214.AddLines(points214);
+            pEck214.CloseFigure();
             button215.Size = new System.Drawing.Size(60, 60);
             button215.Region = new Region(pEck214);
             pEck214.Dispose();
@@ -4160,6 +4396,7 @@ namespace Tetra
                new System.Drawing.Point((0 + 0*20), 0 + 1*12)
              };
             pEck215.AddLines(points215);
+            pEck215.CloseFigure();
             button216.Size = new System.Drawing.Size(60, 60);
             button216.Region = new Region(pEck215);
             pEck215.Dispose();
@@ -4178,6 +4415,7 @@ namespace Tetra
                new System.Drawing.Point((0 + 0*20), 0 + 1*12)
              };
             pEck216.AddLines(points216);
+            pEck216.CloseFigure();
             button217.Size = new System.Drawing.Size(60, 60);
             button217.Region = new Region(pEck216);
             pEck216.Dispose();
@@ -4196,6 +4434,7 @@ namespace Tetra
                new System.Drawing.Point((0 + 0*20), 0 + 1*12)
              };
             pEck217.AddLines(points217);
+            pEck217.CloseFigure();
             button218.Size = new System.Drawing.Size(60, 60);
             button218.Region = new Region(pEck217);
             pEck217.Dispose();
@@ -4214,6 +4453,7 @@ namespace Tetra
                new System.Drawing.Point((0 + 0*20), 0 + 1*12)
              };
             pEck218.AddLines(points218);
+            pEck218.CloseFigure();
             button219.Size = new System.Drawing.Size(60, 60);
             button219.Region = new Region(pEck218);
             pEck218.Dispose();
@@ -4232,6 +4472,7 @@ namespace Tetra
                new System.Drawing.Point((0 + 0*20), 0 + 1*12)
              };
             pEck219.AddLines(points219);
+            pEck219.CloseFigure();
             button220.Size = new System.Drawing.Size(60, 60);
             button220.Region = new Region(pEck219);
             pEck219.Dispose();
@@ -4250,6 +4491,7 @@ namespace Tetra
                new System.Drawing.Point((0 + 0*20), 0 + 1*12)
              };
             pEck220.AddLines(points220);
+            pEck220.CloseFigure();
             button221.Size = new System.Drawing.Size(60, 60);
             button221.Region = new Region(pEck220);
             pEck220.Dispose();
@@ -4268,6 +4510,7 @@ namespace Tetra
                new System.Drawing.Point((0 + 0*20), 0 + 1*12)
              };
             pEck221.AddLines(points221);
+            pEck221.CloseFigure();
             button222.Size = new System.Drawing.Size(60, 60);
             button222.Region = new Region(pEck221);
             pEck221.Dispose();
@@ -4285,6 +4528,7 @@ namespace Tetra
                new System.Drawing.Point((0 + 0*20), 0 + 1*12)
              };
             pEck222.AddLines(points222);
+            pEck222.CloseFigure();
             button223.Size = new System.Drawing.Size(60, 60);
             button223.Region = new Region(pEck222);
             pEck222.Dispose();
@@ -4303,6 +4547,7 @@ namespace Tetra
                new System.Drawing.Point((0 + 0*20), 0 + 1*12)
              };
             pEck223.AddLines(points223);
+            pEck223.CloseFigure();
             button224.Size = new System.Drawing.Size(60, 60);
             button224.Region = new Region(pEck223);
             pEck223.Dispose();
@@ -4321,6 +4566,7 @@ namespace Tetra
                new System.Drawing.Point((0 + 0*20), 0 + 1*12)
              };
             pEck224.AddLines(points224);
+            pEck224.CloseFigure();
             button225.Size = new System.Drawing.Size(60, 60);
             button225.Region = new Region(pEck224);
             pEck224.Dispose();
