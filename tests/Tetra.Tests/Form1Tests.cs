@@ -33,9 +33,10 @@ namespace Tetra.Tests
         {
             using (Form1 form = ZeigeBrett())
             {
-                foreach (string name in new[] { "button1", "button225" })
+                // Each button has a block of its own in Form1_Load, so each is checked.
+                for (int i = 1; i <= 225; i++)
                 {
-                    Control knopf = form.Controls[name];
+                    Control knopf = form.Controls["button" + i];
                     using (Graphics g = knopf.CreateGraphics())
                     {
                         Assert.False(knopf.Region.IsEmpty(g));
